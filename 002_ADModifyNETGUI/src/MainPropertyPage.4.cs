@@ -1,0 +1,72 @@
+using System;
+using System.DirectoryServices;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using ADModify.Library;
+
+namespace ADModify.NET.GUI
+{
+    public partial class MainPropertyPage : System.Windows.Forms.Form
+    {
+        private string targetPath;
+
+        /// <summary>
+        /// Opens the page for the object chosen in the main window; the apply changes the users
+        /// under it.
+        /// </summary>
+        public MainPropertyPage(string targetPath) : this()
+        {
+            this.targetPath = targetPath;
+        }
+
+        /// <summary>
+        /// Applies the marked country and custom attribute to every user in the chosen object's
+        /// subtree, logging each change into a new XML file, then shows the totals and the file.
+        /// </summary>
+        private void btnApply_Click(object sender, System.EventArgs e)
+        {
+            statusBarPropertyPages.Panels[0].Text = "Applying changes...";
+            Cursor.Current = Cursors.WaitCursor;
+            string logPath = Path.Combine(Environment.CurrentDirectory, "ADModify_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".xml");
+            XmlWriterSettings settings = new XmlWriterSettings();
+            settings.Indent = true;
+            XmlWriter logWriter = XmlWriter.Create(logPath, settings);
+            LogFile log = new LogFile();
+            try
+            {
+                logWriter.WriteStartElement("ADModify");
+                ModifyAttributes admod = new ModifyAttributes();
+                // Users only: contacts lack the user class, and computers, which carry it, are left out.
+                DirectorySearcher srch = new DirectorySearcher("(&(objectClass=user)(!(objectClass=computer)))");
+                srch.SearchRoot = new DirectoryEntry(targetPath);
+                foreach (SearchResult res in srch.FindAll())
+                {
+                    if (chkAddressCountry.Checked)
+                    {
+                        SetCountry(res.Path, cboAddressCountry.Text, admod, logWriter);
+                    }
+                    if (chkCustomModify.Checked)
+                    {
+                        admod.SetCustomAttribute(logWriter, res.Path, txtCustomAttributeName.Text, txtCustomAttributeValue.Text, chkCustomAppend.Checked, chkCustomRemove.Checked);
+                    }
+                }
+                logWriter.WriteEndElement();
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("The changes could not be applied.\nThe error was:\n\n" + exc.Message);
+                return;
+            }
+            finally
+            {
+                logWriter.Close();
+                statusBarPropertyPages.Panels[0].Text = PanelMessage;
+                Cursor.Current = Cursors.Arrow;
+            }
+            string[] totals = log.ReturnResults().Split(',');
+            MessageBox.Show("Successful changes: " + totals[0] + "\nAlready set to specified value: " + totals[1]
+                + "\nFailed changes: " + totals[2] + "\n\nLog file: " + logPath);
+        }
+    }
+}

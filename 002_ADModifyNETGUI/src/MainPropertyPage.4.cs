@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.DirectoryServices;
 using System.IO;
 using System.Windows.Forms;
@@ -10,6 +11,7 @@ namespace ADModify.NET.GUI
     public partial class MainPropertyPage : System.Windows.Forms.Form
     {
         private string targetPath;
+        private bool closing;
 
         /// <summary>
         /// Opens the page for the object chosen in the main window; the apply changes the users
@@ -18,6 +20,18 @@ namespace ADModify.NET.GUI
         public MainPropertyPage(string targetPath) : this()
         {
             this.targetPath = targetPath;
+        }
+
+        /// <summary>
+        /// The Closing handler ends the program with Application.Exit, and Mono's Application.Exit
+        /// raises Closing again on every open form, this one too; raising it once keeps the two
+        /// from calling each other without end.
+        /// </summary>
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            if (closing) return;
+            closing = true;
+            base.OnClosing(e);
         }
 
         /// <summary>

@@ -150,6 +150,25 @@ namespace ADModify.Tests
             });
         }
 
+        [Fact]
+        public void ExitButtonAndClosingEndTheProgram()
+        {
+            OnSta(() =>
+            {
+                MainPropertyPage page = new MainPropertyPage();
+                page.Show();
+                Find<Button>(page, "button1").PerformClick();
+                Assert.True(page.IsDisposed);
+
+                Form other = new Form();
+                other.Show();
+                page = new MainPropertyPage();
+                page.Show();
+                page.Close();
+                Assert.Empty(Application.OpenForms);
+            });
+        }
+
         /// <summary>The DN fields and the buttons that check them.</summary>
         private static readonly Dictionary<string, string> DnFields = new Dictionary<string, string>
         {

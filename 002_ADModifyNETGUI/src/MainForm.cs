@@ -68,7 +68,7 @@ namespace ADModify.NET.GUI
         private void btnModify_Click(object sender, System.EventArgs e)
         {
             ADNode node = (ADNode) this.treeDirectory.SelectedNode;
-            new MainPropertyPage(node.Path).ShowDialog(this);
+            new MainPropertyPage(node.Path).Show();
         }
     }
 }

@@ -53,7 +53,7 @@ namespace System.DirectoryServices
             LdapConnection connection = Connect();
             try
             {
-                LdapEntry entry = connection.Read(dn, dn == "" ? new[] { "*", "+" } : null);
+                LdapEntry entry = connection.Read(dn);
                 Dictionary<string, PropertyValueCollection> properties =
                     new Dictionary<string, PropertyValueCollection>(StringComparer.OrdinalIgnoreCase);
                 foreach (LdapAttribute attribute in entry.getAttributeSet())

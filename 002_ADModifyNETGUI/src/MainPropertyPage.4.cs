@@ -47,6 +47,8 @@ namespace ADModify.NET.GUI
             settings.Indent = true;
             XmlWriter logWriter = XmlWriter.Create(logPath, settings);
             LogFile log = new LogFile();
+            // LogFile's totals are shared by the whole run; each apply counts its own log.
+            LogFile.userCount = LogFile.successCount = LogFile.nonchangeCount = LogFile.failureCount = 0;
             try
             {
                 logWriter.WriteStartElement("ADModify");

@@ -3,7 +3,6 @@ using System.DirectoryServices;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using ADModify.Library;
 using ADModify.NET.GUI;
 using Xunit;
 
@@ -94,7 +93,7 @@ namespace ADModify.Tests
 
         /// <summary>
         /// Marks the country and the custom attribute (null leaves one unmarked) on the page for
-        /// the target, applies, checks the totals shown against LogFile's and returns the log.
+        /// the target, applies, checks the totals shown against the counts in that apply's log and returns the log.
         /// </summary>
         private static XElement[] Apply(string target, string country, string attribute, string value)
         {
@@ -112,13 +111,13 @@ namespace ADModify.Tests
                     message = FormTest.MessageOf(FormTest.Find<Button>(page, "btnApply").PerformClick);
                 }
             });
-            string[] totals = new LogFile().ReturnResults().Split(',');
-            Assert.StartsWith("Successful changes: " + totals[0] + "\nAlready set to specified value: " + totals[1]
-                + "\nFailed changes: " + totals[2] + "\n\nLog file: ", message);
             string logPath = message.Substring(message.IndexOf("Log file: ") + "Log file: ".Length);
-            XElement log = XElement.Load(logPath);
+            XElement[] log = XElement.Load(logPath).Elements().ToArray();
             System.IO.File.Delete(logPath);
-            return log.Elements().ToArray();
+            Func<string, int> count = type => log.Count(e => (string) e.Attribute("type") == type);
+            Assert.StartsWith("Successful changes: " + count("Success") + "\nAlready set to specified value: "
+                + count("Already Set to Specified Value") + "\nFailed changes: " + count("Failure") + "\n\nLog file: ", message);
+            return log;
         }
     }
 }

@@ -842,7 +842,7 @@ namespace ADModify.NET.GUI
 			this.cboAccountUPNSuffix.Name = "cboAccountUPNSuffix";
 			this.cboAccountUPNSuffix.Size = new Size(200, 21);
 			this.cboAccountUPNSuffix.SelectedIndexChanged += new EventHandler(this.cboAccountUPNSuffix_SelectedIndexChanged);
-			this.cboAccountUPNSuffix.DropDown += new EventHandler(this.cboAccountUPNSuffix_SelectedIndexChanged);
+			this.cboAccountUPNSuffix.Enter += new EventHandler(this.cboAccountUPNSuffix_SelectedIndexChanged);
 			this.linkLabel1.Location = new Point(376, 21);
 			this.linkLabel1.Name = "linkLabel1";
 			this.linkLabel1.Text = "Refresh list";
@@ -1526,7 +1526,7 @@ namespace ADModify.NET.GUI
 			this.cboExGeneralhomeMTA.Name = "cboExGeneralhomeMTA";
 			this.cboExGeneralhomeMTA.Size = new Size(312, 21);
 			this.cboExGeneralhomeMTA.SelectedIndexChanged += new EventHandler(this.cboExGeneralhomeMTA_SelectedIndexChanged);
-			this.cboExGeneralhomeMTA.DropDown += new EventHandler(this.cboExGeneralhomeMTA_SelectedIndexChanged);
+			this.cboExGeneralhomeMTA.Enter += new EventHandler(this.cboExGeneralhomeMTA_SelectedIndexChanged);
 			this.linkLabel3.Location = new Point(504, 61);
 			this.linkLabel3.Name = "linkLabel3";
 			this.linkLabel3.Text = "Refresh list";
@@ -1542,7 +1542,7 @@ namespace ADModify.NET.GUI
 			this.cboExGeneralhomeMDB.Name = "cboExGeneralhomeMDB";
 			this.cboExGeneralhomeMDB.Size = new Size(312, 21);
 			this.cboExGeneralhomeMDB.SelectedIndexChanged += new EventHandler(this.cboExGeneralhomeMDB_SelectedIndexChanged);
-			this.cboExGeneralhomeMDB.DropDown += new EventHandler(this.cboExGeneralhomeMDB_SelectedIndexChanged);
+			this.cboExGeneralhomeMDB.Enter += new EventHandler(this.cboExGeneralhomeMDB_SelectedIndexChanged);
 			this.linkLabel4.Location = new Point(504, 89);
 			this.linkLabel4.Name = "linkLabel4";
 			this.linkLabel4.Text = "Refresh list";
@@ -1558,7 +1558,7 @@ namespace ADModify.NET.GUI
 			this.cboExGeneralUseOAB.Name = "cboExGeneralUseOAB";
 			this.cboExGeneralUseOAB.Size = new Size(312, 21);
 			this.cboExGeneralUseOAB.SelectedIndexChanged += new EventHandler(this.cboExGeneralUseOAB_SelectedIndexChanged);
-			this.cboExGeneralUseOAB.DropDown += new EventHandler(this.cboExGeneralUseOAB_SelectedIndexChanged);
+			this.cboExGeneralUseOAB.Enter += new EventHandler(this.cboExGeneralUseOAB_SelectedIndexChanged);
 			this.linkLabel5.Location = new Point(504, 117);
 			this.linkLabel5.Name = "linkLabel5";
 			this.linkLabel5.Text = "Refresh list";

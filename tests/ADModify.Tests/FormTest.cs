@@ -42,10 +42,10 @@ namespace ADModify.Tests
             Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
         }
 
-        /// <summary>Raises DropDown as opening the list does.</summary>
+        /// <summary>Raises Enter as the click that opens the list does, giving it the focus first.</summary>
         public static void Open(ComboBox combo)
         {
-            Raise(combo, "OnDropDown", EventArgs.Empty);
+            Raise(combo, "OnEnter", EventArgs.Empty);
         }
 
         private static void Raise(Control control, string method, EventArgs args)

@@ -183,31 +183,36 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Enumerating MTA List....";
 			Cursor.Current = Cursors.WaitCursor;
 			
+			DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry de = null;
+			DirectorySearcher ds = null;
 			try {
-				DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
 				// The search is rooted at the configuration naming context read from RootDSE, so
 				// it finds MTA objects anywhere in the forest configuration rather than only in a
 				// domain partition.
 				string distinguishedName = objRootDirSE.Properties["configurationNamingContext"].Value.ToString();
-				DirectoryEntry de = new DirectoryEntry("LDAP://" + distinguishedName);
-				DirectorySearcher ds = new DirectorySearcher("(objectClass=mTA)");
+				de = new DirectoryEntry("LDAP://" + distinguishedName);
+				ds = new DirectorySearcher("(objectClass=mTA)");
 				ds.SearchRoot = de;
 				// Only distinguishedName is requested, which keeps each result small. The entry
 				// text comes from the result path, not from this property.
 				ds.PropertiesToLoad.Add("distinguishedName");
-				ds.FindAll();
-
-				foreach (SearchResult res in ds.FindAll()) 
+				using (SearchResultCollection results = ds.FindAll())
+				foreach (SearchResult res in results) 
 						{
 					
 					cboExGeneralhomeMTA.Items.Add(res.Path.ToString().Remove(0,7));
 				}
 			}
-				catch(Exception)
+				catch(Exception exc)
 			{
+				MessageBox.Show("The MTA list could not be read.\nThe error was:\n\n" + exc.Message);
 			}
 			finally
 			{	
+				if (ds != null) ds.Dispose();
+				if (de != null) de.Dispose();
+				objRootDirSE.Dispose();
 				// This runs on success and on failure alike, so the wait cursor and the
 				// enumeration message never outlive the search.
 				Cursor.Current = Cursors.Arrow;
@@ -229,27 +234,33 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Enumerating MDB List....";
 			Cursor.Current = Cursors.WaitCursor;
 			
+			DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry de = null;
+			DirectorySearcher ds = null;
 			try {
-				DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
 				string distinguishedName = objRootDirSE.Properties["configurationNamingContext"].Value.ToString();
-				DirectoryEntry de = new DirectoryEntry("LDAP://" + distinguishedName);
+				de = new DirectoryEntry("LDAP://" + distinguishedName);
 				// Private mailbox databases are looked up under the configuration naming context,
 				// in the same way as the MTA list.
-				DirectorySearcher ds = new DirectorySearcher("(objectClass=msExchPrivateMDB)");
+				ds = new DirectorySearcher("(objectClass=msExchPrivateMDB)");
 				ds.SearchRoot = de;
 				ds.PropertiesToLoad.Add("distinguishedName");
-				ds.FindAll();
-				foreach (SearchResult res in ds.FindAll()) 
+				using (SearchResultCollection results = ds.FindAll())
+				foreach (SearchResult res in results) 
 						{
 					
 					cboExGeneralhomeMDB.Items.Add(res.Path.ToString().Remove(0,7));
 				}
 			}
-				catch(Exception)
+				catch(Exception exc)
 			{
+				MessageBox.Show("The MDB list could not be read.\nThe error was:\n\n" + exc.Message);
 			}
 			finally
 			{	
+				if (ds != null) ds.Dispose();
+				if (de != null) de.Dispose();
+				objRootDirSE.Dispose();
 				Cursor.Current = Cursors.Arrow;
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 			}
@@ -337,25 +348,30 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Enumerating OAB List....";
 			Cursor.Current = Cursors.WaitCursor;
 			
+			DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry de = null;
+			DirectorySearcher ds = null;
 			try {
-				DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
 				string distinguishedName = objRootDirSE.Properties["configurationNamingContext"].Value.ToString();
-				DirectoryEntry de = new DirectoryEntry("LDAP://" + distinguishedName);
-				DirectorySearcher ds = new DirectorySearcher("(objectClass=msExchOAB)");
+				de = new DirectoryEntry("LDAP://" + distinguishedName);
+				ds = new DirectorySearcher("(objectClass=msExchOAB)");
 				ds.SearchRoot = de;
 				ds.PropertiesToLoad.Add("distinguishedName");
-				ds.FindAll();
-
-				foreach (SearchResult res in ds.FindAll()) 
+				using (SearchResultCollection results = ds.FindAll())
+				foreach (SearchResult res in results) 
 						{
 					cboExGeneralUseOAB.Items.Add(res.Path.ToString().Remove(0,7));
 				}
 			}
-				catch(Exception)
+				catch(Exception exc)
 			{
+				MessageBox.Show("The OAB list could not be read.\nThe error was:\n\n" + exc.Message);
 			}
 			finally
 			{	
+				if (ds != null) ds.Dispose();
+				if (de != null) de.Dispose();
+				objRootDirSE.Dispose();
 				Cursor.Current = Cursors.Arrow;
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 			}
@@ -412,16 +428,15 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;
 
+			DirectoryEntry objectdetail =  new DirectoryEntry("LDAP://" + txtExGeneralAltRecipient.Text );
 			try {
 				// Creating a DirectoryEntry does not contact the directory; binding happens on
 				// first property access. It is the read on the next line that proves the path
 				// exists.
-				DirectoryEntry objectdetail =  new DirectoryEntry("LDAP://" + txtExGeneralAltRecipient.Text );
 				String DistinguishedName = objectdetail.Properties["distinguishedName"].Value.ToString();			
 				// This message is reached only when the bind and the property read both succeeded.
 				// Any failure goes to the catch block and shows the directory error text instead.
 				MessageBox.Show("The DN entered is valid.");
-				objectdetail.Dispose();
 			}
 			catch (Exception objectsearch) {
 				MessageBox.Show("The DN entered is not valid.  Please enter a valid DN before proceeding.\nThe error was:\n\n" + objectsearch.Message );
@@ -432,6 +447,7 @@ namespace ADModify.NET.GUI {
 				// The status panel is left blank here, not set back to the page message.
 				statusBarPropertyPages.Panels[0].Text = "";
 				Cursor.Current = Cursors.Arrow;
+				objectdetail.Dispose();
 			}
 		}
 		#endregion
@@ -450,13 +466,12 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;
 
+			DirectoryEntry objectdetail =  new DirectoryEntry("LDAP://" + txtExGeneralQueryBaseDN.Text );
 			try {
 				// Binding happens on the property read below, so an unknown or malformed DN throws
 				// there, not at construction.
-				DirectoryEntry objectdetail =  new DirectoryEntry("LDAP://" + txtExGeneralQueryBaseDN.Text );
 				String DistinguishedName = objectdetail.Properties["distinguishedName"].Value.ToString();			
 				MessageBox.Show("The DN entered is valid.");
-				objectdetail.Dispose();
 			}
 			catch (Exception objectsearch) {
 				MessageBox.Show("The DN entered is not valid.  Please enter a valid DN before proceeding.\nThe error was:\n\n" + objectsearch.Message );
@@ -466,6 +481,7 @@ namespace ADModify.NET.GUI {
 			{
 				statusBarPropertyPages.Panels[0].Text = "";
 				Cursor.Current = Cursors.Arrow;
+				objectdetail.Dispose();
 			}
 		}
 		#endregion

@@ -554,15 +554,14 @@ namespace ADModify.NET.GUI
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;	
 			
+			DirectoryEntry entryManager = new DirectoryEntry("LDAP://" + txtOrganizationManager.Text);
 			try
 			{
 
-				DirectoryEntry entryManager = new DirectoryEntry("LDAP://" + txtOrganizationManager.Text);
 				// Reading a property forces the bind and lookup, so this line is where a missing
 				// object or bad DN throws. The value itself is not used.
 				string strDummy = entryManager.Properties["distinguishedName"].Value.ToString();
 				MessageBox.Show("The DN entered is valid.");
-				entryManager.Dispose();	
 				
 			}
 			catch (System.Exception exc)
@@ -577,6 +576,7 @@ namespace ADModify.NET.GUI
 				// leave it empty.
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 				Cursor.Current = Cursors.Arrow;
+				entryManager.Dispose();
 			}
 		
 		}
@@ -593,26 +593,27 @@ namespace ADModify.NET.GUI
 			// below restores both whether the lookup succeeds or throws.
 			statusBarPropertyPages.Panels[0].Text = "Getting list of available UPN suffixes...";
 			Cursor.Current = Cursors.WaitCursor;	
+			DirectoryEntry entryRoot = new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry entryPartition = null, entryConfig = null;
+			DirectorySearcher srch = null;
 			try
 			{
-				DirectoryEntry entryRoot = new DirectoryEntry("LDAP://RootDSE");
 				string strTemp = entryRoot.Properties["configurationNamingContext"].Value.ToString();
 				string strDNPartitions="LDAP://CN=Partitions," + strTemp;
 
-				DirectoryEntry entryPartition = new DirectoryEntry(strDNPartitions);
+				entryPartition = new DirectoryEntry(strDNPartitions);
 				// Each naming context in the forest has a crossRef object under CN=Partitions.
 				// Only those objects are returned here.
-				DirectorySearcher srch=new DirectorySearcher("(objectClass=crossRef)");
+				srch=new DirectorySearcher("(objectClass=crossRef)");
 				srch.SearchRoot=entryPartition;
-				srch.FindAll();
-						
-				foreach(SearchResult res in srch.FindAll())
+				using (SearchResultCollection results = srch.FindAll())
+				foreach(SearchResult res in results)
 				{
 					DirectoryEntry entryCrossRef = new DirectoryEntry(res.Path);
 							
 					// The cast to int assumes every crossRef returned carries systemFlags. If one
-					// lacks it, the exception ends the whole loop and the catch below leaves the
-					// list with only the suffixes added so far.
+					// lacks it, the exception ends the whole loop and the catch below shows it,
+					// leaving the list with only the suffixes added so far.
 					int iSystemFlags = (int) entryCrossRef.Properties["systemFlags"].Value;
 														
 					// Only crossRefs with bit 0x2 set in systemFlags add their dnsRoot, so other
@@ -625,24 +626,30 @@ namespace ADModify.NET.GUI
 					{
 						cboAccountUPNSuffix.Items.Add(entryCrossRef.Properties["dnsRoot"].Value.ToString());
 					}
+					entryCrossRef.Dispose();
 				}
-				
-				entryRoot.Dispose();
 				
 				// The same Partitions container is bound again to read its multi-valued
 				// uPNSuffixes attribute. Extra suffixes are appended after the domain DNS names,
 				// so the combo box lists domain names first. When the attribute has no values, the
 				// loop adds nothing.
-				DirectoryEntry entryConfig = new DirectoryEntry("LDAP://CN=Partitions," + strTemp); 
+				entryConfig = new DirectoryEntry("LDAP://CN=Partitions," + strTemp); 
 				foreach (string strSuffix in entryConfig.Properties["uPNSuffixes"])
 				{
 					cboAccountUPNSuffix.Items.Add(strSuffix);
 				}
 			}
-			catch (System.Exception) {}
+			catch (System.Exception exc)
+			{
+				MessageBox.Show("The UPN suffix list could not be read.\nThe error was:\n\n" + exc.Message);
+			}
       
 			finally
 			{
+				if (srch != null) srch.Dispose();
+				if (entryPartition != null) entryPartition.Dispose();
+				if (entryConfig != null) entryConfig.Dispose();
+				entryRoot.Dispose();
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 				Cursor.Current = Cursors.Default;
 			}	
@@ -955,14 +962,13 @@ namespace ADModify.NET.GUI
 		   
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;
+			DirectoryEntry entryGroup = new DirectoryEntry("LDAP://" + txtMemberOfAdd.Text);
 			try
 			{
 				// This is the same check as the manager DN: the bind happens on the property read
 				// below, and any exception is reported as an invalid DN.
-				DirectoryEntry entryGroup = new DirectoryEntry("LDAP://" + txtMemberOfAdd.Text);	
 				string strDummy = entryGroup.Properties["distinguishedName"].Value.ToString();
 				MessageBox.Show("The DN entered is valid.");
-				entryGroup.Dispose();	
 			}
 			catch (System.Exception exc)
 			{
@@ -974,6 +980,7 @@ namespace ADModify.NET.GUI
 				// PanelMessage.
 				statusBarPropertyPages.Panels[0].Text = "";
 				Cursor.Current = Cursors.Arrow;
+				entryGroup.Dispose();
 			}	
 		}
                
@@ -983,14 +990,13 @@ namespace ADModify.NET.GUI
 		
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;
+			DirectoryEntry entryGroup = new DirectoryEntry("LDAP://" + txtMemberOfRemove.Text);
 			try
 			{
 				// This uses the same validation as the add-group DN, but it reads the text box for
 				// groups to remove.
-				DirectoryEntry entryGroup = new DirectoryEntry("LDAP://" + txtMemberOfRemove.Text);	
 				string strDummy = entryGroup.Properties["distinguishedName"].Value.ToString();
 				MessageBox.Show("The DN entered is valid.");
-				entryGroup.Dispose();	
 			}
 			catch (System.Exception exc)
 			{
@@ -1000,6 +1006,7 @@ namespace ADModify.NET.GUI
 			{
 				statusBarPropertyPages.Panels[0].Text = "";
 				Cursor.Current = Cursors.Arrow;
+				entryGroup.Dispose();
 			}	
 		}
 

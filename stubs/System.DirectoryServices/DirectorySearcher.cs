@@ -13,7 +13,7 @@ namespace System.DirectoryServices
         Subtree = 2
     }
 
-    public class DirectorySearcher
+    public class DirectorySearcher : IDisposable
     {
         private readonly string filter;
 
@@ -64,6 +64,11 @@ namespace System.DirectoryServices
             }
             return new SearchResultCollection(results);
         }
+
+        /// <summary>Each search opens and closes its own connection, so there is nothing to release.</summary>
+        public void Dispose()
+        {
+        }
     }
 
     public class SearchResult
@@ -77,9 +82,14 @@ namespace System.DirectoryServices
         public string Path { get; private set; }
     }
 
-    public class SearchResultCollection : ReadOnlyCollection<SearchResult>
+    public class SearchResultCollection : ReadOnlyCollection<SearchResult>, IDisposable
     {
         internal SearchResultCollection(IList<SearchResult> results) : base(results)
+        {
+        }
+
+        /// <summary>The results are read in full when found, so there is nothing to release.</summary>
+        public void Dispose()
         {
         }
     }

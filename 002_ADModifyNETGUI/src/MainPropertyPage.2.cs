@@ -45,9 +45,9 @@ namespace ADModify.NET.GUI {
 			if (chkExFeaturesStorageLimits.Checked)
 			{
 				chkExFeaturesUseMBXDefaults.Enabled = true;
-				chkExFeaturesIssueWarning.Enabled = true;
-				chkExFeaturesProhibitSend.Enabled = true;
-				chkExFeaturesProhibitBoth.Enabled = true;
+				chkExFeaturesIssueWarning.Enabled = !chkExFeaturesUseMBXDefaults.Checked;
+				chkExFeaturesProhibitSend.Enabled = !chkExFeaturesUseMBXDefaults.Checked;
+				chkExFeaturesProhibitBoth.Enabled = !chkExFeaturesUseMBXDefaults.Checked;
 			}
 			if (!chkExFeaturesStorageLimits.Checked)
 			{
@@ -501,6 +501,12 @@ namespace ADModify.NET.GUI {
 				chkMBXRightsAddMaskFull.Enabled = true;
 				chkMBXRightsAddMaskChange.Enabled = true;
 				txtMBXRightsAddUser.Enabled = true;
+				// A mask left checked while this was cleared excludes the others again.
+				if (chkMBXRightsAddMaskDelete.Checked) chkMBXRightsAddMaskDelete_CheckedChanged(sender, e);
+				if (chkMBXRightsAddMaskTake.Checked) chkMBXRightsAddMaskTake_CheckedChanged(sender, e);
+				if (chkMBXRightsAddMaskRead.Checked) chkMBXRightsAddMaskRead_CheckedChanged(sender, e);
+				if (chkMBXRightsAddMaskFull.Checked) chkMBXRightsAddMaskFull_CheckedChanged(sender, e);
+				if (chkMBXRightsAddMaskChange.Checked) chkMBXRightsAddMaskChange_CheckedChanged(sender, e);
 			}
 			if (!chkMBXRightsAdd.Checked)
 			{
@@ -525,6 +531,13 @@ namespace ADModify.NET.GUI {
 				chkMBXRightsRemoveMaskChange.Enabled = true;
 				chkMBXRightsRemoveMaskAll.Enabled = true;
 				txtMBXRightsRemoveUser.Enabled = true;
+				// A mask left checked while this was cleared excludes the others again.
+				if (chkMBXRightsRemoveMaskDelete.Checked) chkMBXRightsRemoveMaskDelete_CheckedChanged(sender, e);
+				if (chkMBXRightsRemoveMaskTake.Checked) chkMBXRightsRemoveMaskTake_CheckedChanged(sender, e);
+				if (chkMBXRightsRemoveMaskRead.Checked) chkMBXRightsRemoveMaskRead_CheckedChanged(sender, e);
+				if (chkMBXRightsRemoveMaskFull.Checked) chkMBXRightsRemoveMaskFull_CheckedChanged(sender, e);
+				if (chkMBXRightsRemoveMaskChange.Checked) chkMBXRightsRemoveMaskChange_CheckedChanged(sender, e);
+				if (chkMBXRightsRemoveMaskAll.Checked) chkMBXRightsRemoveMaskAll_CheckedChanged(sender, e);
 			}
 			if (!chkMBXRightsRemove.Checked)
 			{

@@ -815,8 +815,8 @@ namespace ADModify.NET.GUI
 			if (chkRemoteEnableRemote1.Checked == true)
 			{
 				chkRemoteRequire.Enabled = true;
-				chkRemoteView.Enabled = true;
-				chkRemoteInteract.Enabled = true;
+				chkRemoteView.Enabled = !chkRemoteInteract.Checked;
+				chkRemoteInteract.Enabled = !chkRemoteView.Checked;
 			}
 			if (chkRemoteEnableRemote1.Checked == false)
 			{
@@ -828,8 +828,8 @@ namespace ADModify.NET.GUI
 
 		private void chkRemoteView_CheckedChanged(object sender, System.EventArgs e)
 		{
-			// View and interact exclude each other. Note that the master handler above re-enables
-			// both, even if one of them is checked.
+			// View and interact exclude each other. The master handler above keeps them so when
+			// it enables them again.
 			if (chkRemoteView.Checked == true)
 			{
 				chkRemoteInteract.Enabled = false;
@@ -1124,8 +1124,8 @@ namespace ADModify.NET.GUI
 			{
 				txtCustomAttributeName.Enabled = true;
 				txtCustomAttributeValue.Enabled = true;
-				chkCustomAppend.Enabled = true;
-				chkCustomRemove.Enabled = true;
+				chkCustomAppend.Enabled = !chkCustomRemove.Checked;
+				chkCustomRemove.Enabled = !chkCustomAppend.Checked;
 			}
 			if (chkCustomModify.Checked == false)
 			{

@@ -594,7 +594,7 @@ namespace ADModify.NET.GUI
 			statusBarPropertyPages.Panels[0].Text = "Getting list of available UPN suffixes...";
 			Cursor.Current = Cursors.WaitCursor;	
 			DirectoryEntry entryRoot = new DirectoryEntry("LDAP://RootDSE");
-			DirectoryEntry entryPartition = null, entryConfig = null;
+			DirectoryEntry entryPartition = null, entryConfig = null, entryCrossRef = null;
 			DirectorySearcher srch = null;
 			try
 			{
@@ -609,7 +609,7 @@ namespace ADModify.NET.GUI
 				using (SearchResultCollection results = srch.FindAll())
 				foreach(SearchResult res in results)
 				{
-					DirectoryEntry entryCrossRef = new DirectoryEntry(res.Path);
+					entryCrossRef = new DirectoryEntry(res.Path);
 							
 					// The cast to int assumes every crossRef returned carries systemFlags. If one
 					// lacks it, the exception ends the whole loop and the catch below shows it,
@@ -649,6 +649,7 @@ namespace ADModify.NET.GUI
 				if (srch != null) srch.Dispose();
 				if (entryPartition != null) entryPartition.Dispose();
 				if (entryConfig != null) entryConfig.Dispose();
+				if (entryCrossRef != null) entryCrossRef.Dispose();
 				entryRoot.Dispose();
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 				Cursor.Current = Cursors.Default;

@@ -12,16 +12,23 @@ namespace System.DirectoryServices
     {
         private const string IntegerSyntax = "1.3.6.1.4.1.1466.115.121.1.27";
         private static LdapSchema schema;
+        private static LdapConnection shared;
 
+        /// <summary>
+        /// The one connection of the process, opened on first use and again once it is lost. It is
+        /// never closed: Mono may throw, on the library's reader thread, when a connection closes
+        /// while that thread reads, and so end the process.
+        /// </summary>
         internal static LdapConnection Connect()
         {
+            if (shared != null && shared.Connected) return shared;
             string server = Environment.GetEnvironmentVariable("LDAP_SERVER");
             if (string.IsNullOrEmpty(server)) server = "127.0.0.1:10389";
             string[] parts = server.Split(':');
             LdapConnection connection = new LdapConnection();
             connection.Connect(parts[0], parts.Length > 1 ? int.Parse(parts[1]) : 389);
             connection.Bind(3, null, (string) null);
-            return connection;
+            return shared = connection;
         }
 
         /// <summary>The DN of a serverless path: "" for the root DSE.</summary>
@@ -51,24 +58,17 @@ namespace System.DirectoryServices
         internal static Dictionary<string, PropertyValueCollection> Read(string dn)
         {
             LdapConnection connection = Connect();
-            try
+            LdapEntry entry = connection.Read(dn);
+            Dictionary<string, PropertyValueCollection> properties =
+                new Dictionary<string, PropertyValueCollection>(StringComparer.OrdinalIgnoreCase);
+            foreach (LdapAttribute attribute in entry.getAttributeSet())
             {
-                LdapEntry entry = connection.Read(dn);
-                Dictionary<string, PropertyValueCollection> properties =
-                    new Dictionary<string, PropertyValueCollection>(StringComparer.OrdinalIgnoreCase);
-                foreach (LdapAttribute attribute in entry.getAttributeSet())
-                {
-                    List<object> values = new List<object>();
-                    foreach (string value in attribute.StringValueArray)
-                        values.Add(ValueOf(connection, attribute.Name, value));
-                    properties[attribute.Name] = new PropertyValueCollection(attribute.Name, values);
-                }
-                return properties;
+                List<object> values = new List<object>();
+                foreach (string value in attribute.StringValueArray)
+                    values.Add(ValueOf(connection, attribute.Name, value));
+                properties[attribute.Name] = new PropertyValueCollection(attribute.Name, values);
             }
-            finally
-            {
-                connection.Disconnect();
-            }
+            return properties;
         }
     }
 }

@@ -38,15 +38,7 @@ namespace System.DirectoryServices
                     : new LdapModification(LdapModification.REPLACE, new LdapAttribute(values.PropertyName, strings)));
             }
             if (modifications.Count == 0) return;
-            LdapConnection connection = Directory.Connect();
-            try
-            {
-                connection.Modify(Directory.DnOf(Path), modifications.ToArray());
-            }
-            finally
-            {
-                connection.Disconnect();
-            }
+            Directory.Connect().Modify(Directory.DnOf(Path), modifications.ToArray());
             properties = null;
         }
 

@@ -37,35 +37,28 @@ namespace System.DirectoryServices
         {
             List<SearchResult> results = new List<SearchResult>();
             LdapConnection connection = Directory.Connect();
-            try
+            LdapSearchConstraints constraints = connection.SearchConstraints;
+            constraints.MaxResults = SizeLimit;
+            string[] attributes = new string[PropertiesToLoad.Count];
+            PropertiesToLoad.CopyTo(attributes, 0);
+            LdapSearchResults found = connection.Search(Directory.DnOf(SearchRoot.Path), (int) SearchScope,
+                filter, attributes.Length == 0 ? null : attributes, false, constraints);
+            while (found.hasMore())
             {
-                LdapSearchConstraints constraints = connection.SearchConstraints;
-                constraints.MaxResults = SizeLimit;
-                string[] attributes = new string[PropertiesToLoad.Count];
-                PropertiesToLoad.CopyTo(attributes, 0);
-                LdapSearchResults found = connection.Search(Directory.DnOf(SearchRoot.Path), (int) SearchScope,
-                    filter, attributes.Length == 0 ? null : attributes, false, constraints);
-                while (found.hasMore())
+                try
                 {
-                    try
-                    {
-                        results.Add(new SearchResult("LDAP://" + Directory.AdDn(found.next().DN)));
-                    }
-                    catch (LdapException exc)
-                    {
-                        if (exc.ResultCode != LdapException.SIZE_LIMIT_EXCEEDED) throw;
-                        break;
-                    }
+                    results.Add(new SearchResult("LDAP://" + Directory.AdDn(found.next().DN)));
                 }
-            }
-            finally
-            {
-                connection.Disconnect();
+                catch (LdapException exc)
+                {
+                    if (exc.ResultCode != LdapException.SIZE_LIMIT_EXCEEDED) throw;
+                    break;
+                }
             }
             return new SearchResultCollection(results);
         }
 
-        /// <summary>Each search opens and closes its own connection, so there is nothing to release.</summary>
+        /// <summary>Searches use the process's one connection, which stays open, so there is nothing to release.</summary>
         public void Dispose()
         {
         }

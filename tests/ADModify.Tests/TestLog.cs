@@ -22,20 +22,21 @@ namespace ADModify.Tests
             return XElement.Parse(text.ToString()).Elements().ToArray();
         }
 
-        /// <summary>Reads an attribute's values straight from the directory stand-in.</summary>
+        private static LdapConnection connection;
+
+        /// <summary>
+        /// Reads an attribute's values straight from the directory stand-in, on one connection that
+        /// stays open, as Mono may end the process when a connection closes while it reads.
+        /// </summary>
         public static string[] ServerValues(string dn, string attribute)
         {
-            LdapConnection connection = new LdapConnection();
-            connection.Connect("127.0.0.1", 10389);
-            try
+            if (connection == null)
             {
-                LdapAttribute values = connection.Read(dn, new[] { attribute }).getAttribute(attribute);
-                return values == null ? new string[0] : values.StringValueArray;
+                connection = new LdapConnection();
+                connection.Connect("127.0.0.1", 10389);
             }
-            finally
-            {
-                connection.Disconnect();
-            }
+            LdapAttribute values = connection.Read(dn, new[] { attribute }).getAttribute(attribute);
+            return values == null ? new string[0] : values.StringValueArray;
         }
     }
 }

@@ -11,8 +11,8 @@ namespace ADModify.Library {
         /// </summary>
         public void SetCustomAttribute(XmlWriter logWriter, string UserDN, string attribute, string value, bool append, bool remove) {
             LogFile log = new LogFile();
+            DirectoryEntry entryUser = new DirectoryEntry(UserDN);
             try {
-                DirectoryEntry entryUser = new DirectoryEntry(UserDN);
                 PropertyValueCollection values = entryUser.Properties[attribute];
                 string oldValue = JoinValues(values);
 
@@ -27,12 +27,14 @@ namespace ADModify.Library {
                 }
                 string newValue = JoinValues(values);
                 entryUser.CommitChanges();
-                entryUser.Dispose();
 
                 log.LogSuccess(logWriter, UserDN, attribute, oldValue, newValue);
             }
             catch (Exception exc) {
                 log.LogFailure(logWriter, UserDN, attribute, exc.Message);
+            }
+            finally {
+                entryUser.Dispose();
             }
         }
 

@@ -56,7 +56,8 @@ namespace ADModify.NET.GUI
             srch.SearchRoot = new DirectoryEntry(node.Path);
             srch.SearchScope = SearchScope.OneLevel;
             srch.SizeLimit = node.Limit;
-            foreach (SearchResult res in srch.FindAll())
+            using (SearchResultCollection results = srch.FindAll())
+            foreach (SearchResult res in results)
             {
                 ADNode child = new ADNode(new DirectoryEntry(res.Path), node.Limit);
                 child.Nodes.Add(new TreeNode());

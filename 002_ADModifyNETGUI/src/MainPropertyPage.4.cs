@@ -56,7 +56,8 @@ namespace ADModify.NET.GUI
                 // Users only: contacts lack the user class, and computers, which carry it, are left out.
                 DirectorySearcher srch = new DirectorySearcher("(&(objectClass=user)(!(objectClass=computer)))");
                 srch.SearchRoot = new DirectoryEntry(targetPath);
-                foreach (SearchResult res in srch.FindAll())
+                using (SearchResultCollection results = srch.FindAll())
+                foreach (SearchResult res in results)
                 {
                     if (chkAddressCountry.Checked)
                     {

@@ -6,7 +6,7 @@ namespace ADModify.NET.GUI
 {
 	public partial class MainPropertyPage
 	{
-		private TabControl tabControl1;
+		private TabControl tabPropertyPages;
 		private TabPage tabGeneral;
 		private TabPage tabAddress;
 		private TabPage tabAccount;
@@ -44,10 +44,10 @@ namespace ADModify.NET.GUI
 		private TextBox txtGeneralWebPage;
 		private CheckBox chkGeneralRDN;
 		private TextBox txtGeneralRDN;
-		private LinkLabel linkLabel7;
-		private LinkLabel linkLabel8;
-		private LinkLabel linkLabel2;
-		private LinkLabel linkLabel6;
+		private LinkLabel lnkGeneralDisplayNameLastFirst;
+		private LinkLabel lnkGeneralDisplayNameFirstLast;
+		private LinkLabel lnkGeneralRDNLastFirst;
+		private LinkLabel lnkGeneralRDNFirstLast;
 		private CheckBox chkAddressStreet;
 		private TextBox txtAddressStreet;
 		private CheckBox chkAddressPOBox;
@@ -62,7 +62,7 @@ namespace ADModify.NET.GUI
 		private ComboBox cboAddressCountry;
 		private CheckBox chkAccountUPNSuffix;
 		private ComboBox cboAccountUPNSuffix;
-		private LinkLabel linkLabel1;
+		private LinkLabel lnkAccountUPNSuffixRefresh;
 		private CheckBox chkAccountPassword;
 		private CheckBox chkAccountPassword1;
 		private CheckBox chkAccountCannot;
@@ -113,11 +113,11 @@ namespace ADModify.NET.GUI
 		private CheckBox chkOrganizationManager;
 		private TextBox txtOrganizationManager;
 		private Button btnOrganizationValidateDN;
-		private GroupBox groupBox6;
+		private GroupBox grpEnvironmentStartProgram;
 		private CheckBox chkEnvironmentStartProgramAtLogon;
-		private Label label1;
+		private Label lblEnvironmentProgram;
 		private TextBox txtEnvironmentProgram;
-		private Label label2;
+		private Label lblEnvironmentStartIn;
 		private TextBox txtEnvironmentStartIn;
 		private CheckBox chkEnvironmentClientDrives;
 		private CheckBox chkEnvironmentClientDrives1;
@@ -165,22 +165,22 @@ namespace ADModify.NET.GUI
 		private CheckBox chkDialinAlwaysCallbackTo;
 		private TextBox txtDialinAlwaysCallbackTo;
 		private CheckBox chkCustomModify;
-		private Label label3;
+		private Label lblCustomAttributeName;
 		private TextBox txtCustomAttributeName;
-		private Label label4;
+		private Label lblCustomAttributeValue;
 		private TextBox txtCustomAttributeValue;
 		private CheckBox chkCustomAppend;
 		private CheckBox chkCustomRemove;
-		private PictureBox pictureBox6;
+		private PictureBox picExGeneral;
 		private CheckBox chkExGeneralhomeMTA;
 		private ComboBox cboExGeneralhomeMTA;
-		private LinkLabel linkLabel3;
+		private LinkLabel lnkExGeneralhomeMTARefresh;
 		private CheckBox chkExGeneralhomeMDB;
 		private ComboBox cboExGeneralhomeMDB;
-		private LinkLabel linkLabel4;
+		private LinkLabel lnkExGeneralhomeMDBRefresh;
 		private CheckBox chkExGeneralUseOAB;
 		private ComboBox cboExGeneralUseOAB;
-		private LinkLabel linkLabel5;
+		private LinkLabel lnkExGeneralUseOABRefresh;
 		private CheckBox chkExGeneralHide;
 		private CheckBox chkExGeneralHide1;
 		private CheckBox chkExGeneralAltRecipient;
@@ -239,10 +239,10 @@ namespace ADModify.NET.GUI
 		private CheckBox chkMBXRightsRemoveMaskTake;
 		private CheckBox chkMBXRightsRemoveMaskFull;
 		private CheckBox chkMBXRightsRemoveMaskAll;
-		private Button button1;
+		private Button btnExit;
 		private Button btnApply;
 		private StatusBar statusBarPropertyPages;
-		private StatusBarPanel statusBarPanel1;
+		private StatusBarPanel statusBarPanelMessage;
 		private string PanelMessage;
 		/// <summary>
 		/// Required designer variable.
@@ -282,7 +282,7 @@ namespace ADModify.NET.GUI
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.tabControl1 = new TabControl();
+			this.tabPropertyPages = new TabControl();
 			this.tabGeneral = new TabPage();
 			this.tabAddress = new TabPage();
 			this.tabAccount = new TabPage();
@@ -320,10 +320,10 @@ namespace ADModify.NET.GUI
 			this.txtGeneralWebPage = new TextBox();
 			this.chkGeneralRDN = new CheckBox();
 			this.txtGeneralRDN = new TextBox();
-			this.linkLabel7 = new LinkLabel();
-			this.linkLabel8 = new LinkLabel();
-			this.linkLabel2 = new LinkLabel();
-			this.linkLabel6 = new LinkLabel();
+			this.lnkGeneralDisplayNameLastFirst = new LinkLabel();
+			this.lnkGeneralDisplayNameFirstLast = new LinkLabel();
+			this.lnkGeneralRDNLastFirst = new LinkLabel();
+			this.lnkGeneralRDNFirstLast = new LinkLabel();
 			this.chkAddressStreet = new CheckBox();
 			this.txtAddressStreet = new TextBox();
 			this.chkAddressPOBox = new CheckBox();
@@ -338,7 +338,7 @@ namespace ADModify.NET.GUI
 			this.cboAddressCountry = new ComboBox();
 			this.chkAccountUPNSuffix = new CheckBox();
 			this.cboAccountUPNSuffix = new ComboBox();
-			this.linkLabel1 = new LinkLabel();
+			this.lnkAccountUPNSuffixRefresh = new LinkLabel();
 			this.chkAccountPassword = new CheckBox();
 			this.chkAccountPassword1 = new CheckBox();
 			this.chkAccountCannot = new CheckBox();
@@ -389,11 +389,11 @@ namespace ADModify.NET.GUI
 			this.chkOrganizationManager = new CheckBox();
 			this.txtOrganizationManager = new TextBox();
 			this.btnOrganizationValidateDN = new Button();
-			this.groupBox6 = new GroupBox();
+			this.grpEnvironmentStartProgram = new GroupBox();
 			this.chkEnvironmentStartProgramAtLogon = new CheckBox();
-			this.label1 = new Label();
+			this.lblEnvironmentProgram = new Label();
 			this.txtEnvironmentProgram = new TextBox();
-			this.label2 = new Label();
+			this.lblEnvironmentStartIn = new Label();
 			this.txtEnvironmentStartIn = new TextBox();
 			this.chkEnvironmentClientDrives = new CheckBox();
 			this.chkEnvironmentClientDrives1 = new CheckBox();
@@ -441,22 +441,22 @@ namespace ADModify.NET.GUI
 			this.chkDialinAlwaysCallbackTo = new CheckBox();
 			this.txtDialinAlwaysCallbackTo = new TextBox();
 			this.chkCustomModify = new CheckBox();
-			this.label3 = new Label();
+			this.lblCustomAttributeName = new Label();
 			this.txtCustomAttributeName = new TextBox();
-			this.label4 = new Label();
+			this.lblCustomAttributeValue = new Label();
 			this.txtCustomAttributeValue = new TextBox();
 			this.chkCustomAppend = new CheckBox();
 			this.chkCustomRemove = new CheckBox();
-			this.pictureBox6 = new PictureBox();
+			this.picExGeneral = new PictureBox();
 			this.chkExGeneralhomeMTA = new CheckBox();
 			this.cboExGeneralhomeMTA = new ComboBox();
-			this.linkLabel3 = new LinkLabel();
+			this.lnkExGeneralhomeMTARefresh = new LinkLabel();
 			this.chkExGeneralhomeMDB = new CheckBox();
 			this.cboExGeneralhomeMDB = new ComboBox();
-			this.linkLabel4 = new LinkLabel();
+			this.lnkExGeneralhomeMDBRefresh = new LinkLabel();
 			this.chkExGeneralUseOAB = new CheckBox();
 			this.cboExGeneralUseOAB = new ComboBox();
-			this.linkLabel5 = new LinkLabel();
+			this.lnkExGeneralUseOABRefresh = new LinkLabel();
 			this.chkExGeneralHide = new CheckBox();
 			this.chkExGeneralHide1 = new CheckBox();
 			this.chkExGeneralAltRecipient = new CheckBox();
@@ -515,11 +515,11 @@ namespace ADModify.NET.GUI
 			this.chkMBXRightsRemoveMaskTake = new CheckBox();
 			this.chkMBXRightsRemoveMaskFull = new CheckBox();
 			this.chkMBXRightsRemoveMaskAll = new CheckBox();
-			this.button1 = new Button();
+			this.btnExit = new Button();
 			this.btnApply = new Button();
 			this.statusBarPropertyPages = new StatusBar();
-			this.statusBarPanel1 = new StatusBarPanel();
-			this.tabControl1.SuspendLayout();
+			this.statusBarPanelMessage = new StatusBarPanel();
+			this.tabPropertyPages.SuspendLayout();
 			this.tabGeneral.SuspendLayout();
 			this.tabAddress.SuspendLayout();
 			this.tabAccount.SuspendLayout();
@@ -537,13 +537,13 @@ namespace ADModify.NET.GUI
 			this.tabExchangeFeatures.SuspendLayout();
 			this.tabEmailAddresses.SuspendLayout();
 			this.tabMailboxRights.SuspendLayout();
-			this.groupBox6.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.statusBarPanel1)).BeginInit();
+			this.grpEnvironmentStartProgram.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelMessage)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// tabControl1
+			// tabPropertyPages
 			// 
-			this.tabControl1.Controls.AddRange(new Control[] {
+			this.tabPropertyPages.Controls.AddRange(new Control[] {
 				this.tabGeneral,
 				this.tabAddress,
 				this.tabAccount,
@@ -561,11 +561,11 @@ namespace ADModify.NET.GUI
 				this.tabExchangeFeatures,
 				this.tabEmailAddresses,
 				this.tabMailboxRights});
-			this.tabControl1.Location = new Point(8, 8);
-			this.tabControl1.Multiline = true;
-			this.tabControl1.Name = "tabControl1";
-			this.tabControl1.SelectedIndex = 0;
-			this.tabControl1.Size = new Size(624, 472);
+			this.tabPropertyPages.Location = new Point(8, 8);
+			this.tabPropertyPages.Multiline = true;
+			this.tabPropertyPages.Name = "tabPropertyPages";
+			this.tabPropertyPages.SelectedIndex = 0;
+			this.tabPropertyPages.Size = new Size(624, 472);
 			// 
 			// tabGeneral
 			// 
@@ -590,10 +590,10 @@ namespace ADModify.NET.GUI
 				this.txtGeneralWebPage,
 				this.chkGeneralRDN,
 				this.txtGeneralRDN,
-				this.linkLabel7,
-				this.linkLabel8,
-				this.linkLabel2,
-				this.linkLabel6});
+				this.lnkGeneralDisplayNameLastFirst,
+				this.lnkGeneralDisplayNameFirstLast,
+				this.lnkGeneralRDNLastFirst,
+				this.lnkGeneralRDNFirstLast});
 			this.tabGeneral.Name = "tabGeneral";
 			this.tabGeneral.Text = "General";
 			this.chkGeneralFirstName.Location = new Point(16, 16);
@@ -677,26 +677,26 @@ namespace ADModify.NET.GUI
 			this.txtGeneralRDN.Location = new Point(160, 270);
 			this.txtGeneralRDN.Name = "txtGeneralRDN";
 			this.txtGeneralRDN.Size = new Size(200, 20);
-			this.linkLabel7.Location = new Point(368, 105);
-			this.linkLabel7.Name = "linkLabel7";
-			this.linkLabel7.Size = new Size(112, 23);
-			this.linkLabel7.Text = "Use \"Last, First\"";
-			this.linkLabel7.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel7_LinkClicked);
-			this.linkLabel8.Location = new Point(488, 105);
-			this.linkLabel8.Name = "linkLabel8";
-			this.linkLabel8.Size = new Size(112, 23);
-			this.linkLabel8.Text = "Use \"First Last\"";
-			this.linkLabel8.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel8_LinkClicked);
-			this.linkLabel2.Location = new Point(368, 273);
-			this.linkLabel2.Name = "linkLabel2";
-			this.linkLabel2.Size = new Size(112, 23);
-			this.linkLabel2.Text = "Use \"Last, First\"";
-			this.linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
-			this.linkLabel6.Location = new Point(488, 273);
-			this.linkLabel6.Name = "linkLabel6";
-			this.linkLabel6.Size = new Size(112, 23);
-			this.linkLabel6.Text = "Use \"First Last\"";
-			this.linkLabel6.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel6_LinkClicked);
+			this.lnkGeneralDisplayNameLastFirst.Location = new Point(368, 105);
+			this.lnkGeneralDisplayNameLastFirst.Name = "lnkGeneralDisplayNameLastFirst";
+			this.lnkGeneralDisplayNameLastFirst.Size = new Size(112, 23);
+			this.lnkGeneralDisplayNameLastFirst.Text = "Use \"Last, First\"";
+			this.lnkGeneralDisplayNameLastFirst.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkGeneralDisplayNameLastFirst_LinkClicked);
+			this.lnkGeneralDisplayNameFirstLast.Location = new Point(488, 105);
+			this.lnkGeneralDisplayNameFirstLast.Name = "lnkGeneralDisplayNameFirstLast";
+			this.lnkGeneralDisplayNameFirstLast.Size = new Size(112, 23);
+			this.lnkGeneralDisplayNameFirstLast.Text = "Use \"First Last\"";
+			this.lnkGeneralDisplayNameFirstLast.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkGeneralDisplayNameFirstLast_LinkClicked);
+			this.lnkGeneralRDNLastFirst.Location = new Point(368, 273);
+			this.lnkGeneralRDNLastFirst.Name = "lnkGeneralRDNLastFirst";
+			this.lnkGeneralRDNLastFirst.Size = new Size(112, 23);
+			this.lnkGeneralRDNLastFirst.Text = "Use \"Last, First\"";
+			this.lnkGeneralRDNLastFirst.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkGeneralRDNLastFirst_LinkClicked);
+			this.lnkGeneralRDNFirstLast.Location = new Point(488, 273);
+			this.lnkGeneralRDNFirstLast.Name = "lnkGeneralRDNFirstLast";
+			this.lnkGeneralRDNFirstLast.Size = new Size(112, 23);
+			this.lnkGeneralRDNFirstLast.Text = "Use \"First Last\"";
+			this.lnkGeneralRDNFirstLast.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkGeneralRDNFirstLast_LinkClicked);
 			// 
 			// tabAddress
 			// 
@@ -809,7 +809,7 @@ namespace ADModify.NET.GUI
 			this.tabAccount.Controls.AddRange(new Control[] {
 				this.chkAccountUPNSuffix,
 				this.cboAccountUPNSuffix,
-				this.linkLabel1,
+				this.lnkAccountUPNSuffixRefresh,
 				this.chkAccountPassword,
 				this.chkAccountPassword1,
 				this.chkAccountCannot,
@@ -843,10 +843,10 @@ namespace ADModify.NET.GUI
 			this.cboAccountUPNSuffix.Size = new Size(200, 21);
 			this.cboAccountUPNSuffix.SelectedIndexChanged += new EventHandler(this.cboAccountUPNSuffix_SelectedIndexChanged);
 			this.cboAccountUPNSuffix.Enter += new EventHandler(this.cboAccountUPNSuffix_SelectedIndexChanged);
-			this.linkLabel1.Location = new Point(376, 21);
-			this.linkLabel1.Name = "linkLabel1";
-			this.linkLabel1.Text = "Refresh list";
-			this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.lnkAccountUPNSuffixRefresh.Location = new Point(376, 21);
+			this.lnkAccountUPNSuffixRefresh.Name = "lnkAccountUPNSuffixRefresh";
+			this.lnkAccountUPNSuffixRefresh.Text = "Refresh list";
+			this.lnkAccountUPNSuffixRefresh.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkAccountUPNSuffixRefresh_LinkClicked);
 			this.chkAccountPassword.Location = new Point(16, 44);
 			this.chkAccountPassword.Name = "chkAccountPassword";
 			this.chkAccountPassword.Size = new Size(304, 24);
@@ -1119,7 +1119,7 @@ namespace ADModify.NET.GUI
 			// tabEnvironment
 			// 
 			this.tabEnvironment.Controls.AddRange(new Control[] {
-				this.groupBox6,
+				this.grpEnvironmentStartProgram,
 				this.chkEnvironmentClientDrives,
 				this.chkEnvironmentClientDrives1,
 				this.chkEnvironmentClientPrinters,
@@ -1128,33 +1128,33 @@ namespace ADModify.NET.GUI
 				this.chkEnvironmentDefaultMainPrinter1});
 			this.tabEnvironment.Name = "tabEnvironment";
 			this.tabEnvironment.Text = "Environment";
-			this.groupBox6.Controls.AddRange(new Control[] {
+			this.grpEnvironmentStartProgram.Controls.AddRange(new Control[] {
 				this.chkEnvironmentStartProgramAtLogon,
-				this.label1,
+				this.lblEnvironmentProgram,
 				this.txtEnvironmentProgram,
-				this.label2,
+				this.lblEnvironmentStartIn,
 				this.txtEnvironmentStartIn});
-			this.groupBox6.Location = new Point(8, 8);
-			this.groupBox6.Name = "groupBox6";
-			this.groupBox6.Size = new Size(592, 112);
-			this.groupBox6.Text = "Starting program";
-			this.groupBox6.Enter += new EventHandler(this.groupBox6_Enter);
+			this.grpEnvironmentStartProgram.Location = new Point(8, 8);
+			this.grpEnvironmentStartProgram.Name = "grpEnvironmentStartProgram";
+			this.grpEnvironmentStartProgram.Size = new Size(592, 112);
+			this.grpEnvironmentStartProgram.Text = "Starting program";
+			this.grpEnvironmentStartProgram.Enter += new EventHandler(this.grpEnvironmentStartProgram_Enter);
 			this.chkEnvironmentStartProgramAtLogon.Location = new Point(16, 20);
 			this.chkEnvironmentStartProgramAtLogon.Name = "chkEnvironmentStartProgramAtLogon";
 			this.chkEnvironmentStartProgramAtLogon.Size = new Size(280, 24);
 			this.chkEnvironmentStartProgramAtLogon.Text = "Start the following program at logon";
 			this.chkEnvironmentStartProgramAtLogon.CheckedChanged += new EventHandler(this.chkEnvironmentStartProgramAtLogon_CheckedChanged);
-			this.label1.Location = new Point(32, 55);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(136, 23);
-			this.label1.Text = "Program file name:";
+			this.lblEnvironmentProgram.Location = new Point(32, 55);
+			this.lblEnvironmentProgram.Name = "lblEnvironmentProgram";
+			this.lblEnvironmentProgram.Size = new Size(136, 23);
+			this.lblEnvironmentProgram.Text = "Program file name:";
 			this.txtEnvironmentProgram.Enabled = false;
 			this.txtEnvironmentProgram.Location = new Point(176, 52);
 			this.txtEnvironmentProgram.Name = "txtEnvironmentProgram";
 			this.txtEnvironmentProgram.Size = new Size(400, 20);
-			this.label2.Location = new Point(32, 83);
-			this.label2.Name = "label2";
-			this.label2.Text = "Start in:";
+			this.lblEnvironmentStartIn.Location = new Point(32, 83);
+			this.lblEnvironmentStartIn.Name = "lblEnvironmentStartIn";
+			this.lblEnvironmentStartIn.Text = "Start in:";
 			this.txtEnvironmentStartIn.Enabled = false;
 			this.txtEnvironmentStartIn.Location = new Point(176, 80);
 			this.txtEnvironmentStartIn.Name = "txtEnvironmentStartIn";
@@ -1448,9 +1448,9 @@ namespace ADModify.NET.GUI
 			// 
 			this.tabCustom.Controls.AddRange(new Control[] {
 				this.chkCustomModify,
-				this.label3,
+				this.lblCustomAttributeName,
 				this.txtCustomAttributeName,
-				this.label4,
+				this.lblCustomAttributeValue,
 				this.txtCustomAttributeValue,
 				this.chkCustomAppend,
 				this.chkCustomRemove});
@@ -1461,17 +1461,17 @@ namespace ADModify.NET.GUI
 			this.chkCustomModify.Size = new Size(200, 24);
 			this.chkCustomModify.Text = "Modify a custom attribute";
 			this.chkCustomModify.CheckedChanged += new EventHandler(this.chkCustomModify_CheckedChanged);
-			this.label3.Location = new Point(32, 49);
-			this.label3.Name = "label3";
-			this.label3.Size = new Size(112, 23);
-			this.label3.Text = "Attribute name:";
+			this.lblCustomAttributeName.Location = new Point(32, 49);
+			this.lblCustomAttributeName.Name = "lblCustomAttributeName";
+			this.lblCustomAttributeName.Size = new Size(112, 23);
+			this.lblCustomAttributeName.Text = "Attribute name:";
 			this.txtCustomAttributeName.Enabled = false;
 			this.txtCustomAttributeName.Location = new Point(160, 46);
 			this.txtCustomAttributeName.Name = "txtCustomAttributeName";
 			this.txtCustomAttributeName.Size = new Size(360, 20);
-			this.label4.Location = new Point(32, 77);
-			this.label4.Name = "label4";
-			this.label4.Text = "Value:";
+			this.lblCustomAttributeValue.Location = new Point(32, 77);
+			this.lblCustomAttributeValue.Name = "lblCustomAttributeValue";
+			this.lblCustomAttributeValue.Text = "Value:";
 			this.txtCustomAttributeValue.Enabled = false;
 			this.txtCustomAttributeValue.Location = new Point(160, 74);
 			this.txtCustomAttributeValue.Name = "txtCustomAttributeValue";
@@ -1492,16 +1492,16 @@ namespace ADModify.NET.GUI
 			// tabExchangeGeneral
 			// 
 			this.tabExchangeGeneral.Controls.AddRange(new Control[] {
-				this.pictureBox6,
+				this.picExGeneral,
 				this.chkExGeneralhomeMTA,
 				this.cboExGeneralhomeMTA,
-				this.linkLabel3,
+				this.lnkExGeneralhomeMTARefresh,
 				this.chkExGeneralhomeMDB,
 				this.cboExGeneralhomeMDB,
-				this.linkLabel4,
+				this.lnkExGeneralhomeMDBRefresh,
 				this.chkExGeneralUseOAB,
 				this.cboExGeneralUseOAB,
-				this.linkLabel5,
+				this.lnkExGeneralUseOABRefresh,
 				this.chkExGeneralHide,
 				this.chkExGeneralHide1,
 				this.chkExGeneralAltRecipient,
@@ -1512,10 +1512,10 @@ namespace ADModify.NET.GUI
 				this.btnExGeneralValidateQueryBaseDN});
 			this.tabExchangeGeneral.Name = "tabExchangeGeneral";
 			this.tabExchangeGeneral.Text = "Exchange General";
-			this.pictureBox6.Location = new Point(16, 16);
-			this.pictureBox6.Name = "pictureBox6";
-			this.pictureBox6.Size = new Size(32, 32);
-			this.pictureBox6.Click += new EventHandler(this.pictureBox6_Click);
+			this.picExGeneral.Location = new Point(16, 16);
+			this.picExGeneral.Name = "picExGeneral";
+			this.picExGeneral.Size = new Size(32, 32);
+			this.picExGeneral.Click += new EventHandler(this.picExGeneral_Click);
 			this.chkExGeneralhomeMTA.Location = new Point(16, 56);
 			this.chkExGeneralhomeMTA.Name = "chkExGeneralhomeMTA";
 			this.chkExGeneralhomeMTA.Text = "Home MTA";
@@ -1527,10 +1527,10 @@ namespace ADModify.NET.GUI
 			this.cboExGeneralhomeMTA.Size = new Size(312, 21);
 			this.cboExGeneralhomeMTA.SelectedIndexChanged += new EventHandler(this.cboExGeneralhomeMTA_SelectedIndexChanged);
 			this.cboExGeneralhomeMTA.Enter += new EventHandler(this.cboExGeneralhomeMTA_SelectedIndexChanged);
-			this.linkLabel3.Location = new Point(504, 61);
-			this.linkLabel3.Name = "linkLabel3";
-			this.linkLabel3.Text = "Refresh list";
-			this.linkLabel3.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
+			this.lnkExGeneralhomeMTARefresh.Location = new Point(504, 61);
+			this.lnkExGeneralhomeMTARefresh.Name = "lnkExGeneralhomeMTARefresh";
+			this.lnkExGeneralhomeMTARefresh.Text = "Refresh list";
+			this.lnkExGeneralhomeMTARefresh.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkExGeneralhomeMTARefresh_LinkClicked);
 			this.chkExGeneralhomeMDB.Location = new Point(16, 84);
 			this.chkExGeneralhomeMDB.Name = "chkExGeneralhomeMDB";
 			this.chkExGeneralhomeMDB.Size = new Size(120, 24);
@@ -1543,10 +1543,10 @@ namespace ADModify.NET.GUI
 			this.cboExGeneralhomeMDB.Size = new Size(312, 21);
 			this.cboExGeneralhomeMDB.SelectedIndexChanged += new EventHandler(this.cboExGeneralhomeMDB_SelectedIndexChanged);
 			this.cboExGeneralhomeMDB.Enter += new EventHandler(this.cboExGeneralhomeMDB_SelectedIndexChanged);
-			this.linkLabel4.Location = new Point(504, 89);
-			this.linkLabel4.Name = "linkLabel4";
-			this.linkLabel4.Text = "Refresh list";
-			this.linkLabel4.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel4_LinkClicked);
+			this.lnkExGeneralhomeMDBRefresh.Location = new Point(504, 89);
+			this.lnkExGeneralhomeMDBRefresh.Name = "lnkExGeneralhomeMDBRefresh";
+			this.lnkExGeneralhomeMDBRefresh.Text = "Refresh list";
+			this.lnkExGeneralhomeMDBRefresh.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkExGeneralhomeMDBRefresh_LinkClicked);
 			this.chkExGeneralUseOAB.Location = new Point(16, 112);
 			this.chkExGeneralUseOAB.Name = "chkExGeneralUseOAB";
 			this.chkExGeneralUseOAB.Size = new Size(168, 24);
@@ -1559,10 +1559,10 @@ namespace ADModify.NET.GUI
 			this.cboExGeneralUseOAB.Size = new Size(312, 21);
 			this.cboExGeneralUseOAB.SelectedIndexChanged += new EventHandler(this.cboExGeneralUseOAB_SelectedIndexChanged);
 			this.cboExGeneralUseOAB.Enter += new EventHandler(this.cboExGeneralUseOAB_SelectedIndexChanged);
-			this.linkLabel5.Location = new Point(504, 117);
-			this.linkLabel5.Name = "linkLabel5";
-			this.linkLabel5.Text = "Refresh list";
-			this.linkLabel5.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel5_LinkClicked);
+			this.lnkExGeneralUseOABRefresh.Location = new Point(504, 117);
+			this.lnkExGeneralUseOABRefresh.Name = "lnkExGeneralUseOABRefresh";
+			this.lnkExGeneralUseOABRefresh.Text = "Refresh list";
+			this.lnkExGeneralUseOABRefresh.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkExGeneralUseOABRefresh_LinkClicked);
 			this.chkExGeneralHide.Location = new Point(16, 140);
 			this.chkExGeneralHide.Name = "chkExGeneralHide";
 			this.chkExGeneralHide.Size = new Size(248, 24);
@@ -1916,12 +1916,12 @@ namespace ADModify.NET.GUI
 			this.chkMBXRightsRemoveMaskAll.Text = "All rights";
 			this.chkMBXRightsRemoveMaskAll.CheckedChanged += new EventHandler(this.chkMBXRightsRemoveMaskAll_CheckedChanged);
 			// 
-			// button1
+			// btnExit
 			// 
-			this.button1.Location = new Point(552, 488);
-			this.button1.Name = "button1";
-			this.button1.Text = "Exit";
-			this.button1.Click += new EventHandler(this.button1_Click);
+			this.btnExit.Location = new Point(552, 488);
+			this.btnExit.Name = "btnExit";
+			this.btnExit.Text = "Exit";
+			this.btnExit.Click += new EventHandler(this.btnExit_Click);
 			// 
 			// btnApply
 			// 
@@ -1935,22 +1935,22 @@ namespace ADModify.NET.GUI
 			this.statusBarPropertyPages.Location = new Point(0, 520);
 			this.statusBarPropertyPages.Name = "statusBarPropertyPages";
 			this.statusBarPropertyPages.Panels.AddRange(new StatusBarPanel[] {
-				this.statusBarPanel1});
+				this.statusBarPanelMessage});
 			this.statusBarPropertyPages.ShowPanels = true;
-			this.statusBarPanel1.AutoSize = StatusBarPanelAutoSize.Spring;
+			this.statusBarPanelMessage.AutoSize = StatusBarPanelAutoSize.Spring;
 			// 
 			// MainPropertyPage
 			// 
 			this.ClientSize = new Size(640, 542);
 			this.Controls.AddRange(new Control[] {
 				this.statusBarPropertyPages,
-				this.button1,
+				this.btnExit,
 				this.btnApply,
-				this.tabControl1});
+				this.tabPropertyPages});
 			this.Name = "MainPropertyPage";
 			this.Text = "ADModify.NET - Attributes to change";
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.MainPropertyPage_Closing);
-			this.tabControl1.ResumeLayout(false);
+			this.tabPropertyPages.ResumeLayout(false);
 			this.tabGeneral.ResumeLayout(false);
 			this.tabAddress.ResumeLayout(false);
 			this.tabAccount.ResumeLayout(false);
@@ -1968,8 +1968,8 @@ namespace ADModify.NET.GUI
 			this.tabExchangeFeatures.ResumeLayout(false);
 			this.tabEmailAddresses.ResumeLayout(false);
 			this.tabMailboxRights.ResumeLayout(false);
-			this.groupBox6.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.statusBarPanel1)).EndInit();
+			this.grpEnvironmentStartProgram.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.statusBarPanelMessage)).EndInit();
 			this.ResumeLayout(false);
 		}
 		#endregion

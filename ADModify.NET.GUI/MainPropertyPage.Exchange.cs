@@ -163,13 +163,13 @@ namespace ADModify.NET.GUI {
 		}
 		#endregion
 
-		private void linkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkGeneralRDNLastFirst_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// This fills in a naming template in which %'attribute'% is replaced per account. For
 			// surname "Doe" and given name "Jane" it gives "Doe, Jane".
 			txtGeneralRDN.Text = "%'sn'%, %'givenName'%";
 		}
 
-		private void pictureBox6_Click(object sender, System.EventArgs e) {
+		private void picExGeneral_Click(object sender, System.EventArgs e) {
 		
 		}
 		#region cboExGeneralhomeMTA
@@ -301,13 +301,13 @@ namespace ADModify.NET.GUI {
 
 
 		#region Control clears
-		private void linkLabel3_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkExGeneralhomeMTARefresh_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// Emptying the items lets the next selection change enumerate MTAs again and pick up
 			// configuration changes.
 			cboExGeneralhomeMTA.Items.Clear();
 		}
 
-		private void linkLabel4_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkExGeneralhomeMDBRefresh_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// Emptying the items lets the next selection change enumerate mailbox databases again.
 			cboExGeneralhomeMDB.Items.Clear();
 		}
@@ -379,7 +379,7 @@ namespace ADModify.NET.GUI {
 		}
 		#endregion
 
-		private void linkLabel5_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkExGeneralUseOABRefresh_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// Emptying the items lets the next selection change enumerate offline address books
 			// again.
 			cboExGeneralUseOAB.Items.Clear();		
@@ -767,17 +767,17 @@ namespace ADModify.NET.GUI {
 		}
 		#endregion
 
-		private void linkLabel6_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkGeneralRDNFirstLast_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// This template gives "Jane Doe" for given name "Jane" and surname "Doe".
 			this.txtGeneralRDN.Text = "%'givenName'% %'sn'%";
 		}
 
-		private void linkLabel7_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkGeneralDisplayNameLastFirst_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// The display name template gives "Doe, Jane" from surname and given name.
 			this.txtGeneralDisplayName.Text = "%'sn'%, %'givenName'%";
 		}
 
-		private void linkLabel8_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
+		private void lnkGeneralDisplayNameFirstLast_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			// The display name template gives "Jane Doe".
 			this.txtGeneralDisplayName.Text = "%'givenName'% %'sn'%";
 		}

@@ -22,7 +22,7 @@ namespace ADModify.NET.GUI
 		/// <summary>
 		/// This button ends the application rather than only closing the form.
 		/// </summary>
-		private void button1_Click(object sender, System.EventArgs e) 
+		private void btnExit_Click(object sender, System.EventArgs e) 
         {
 			System.Windows.Forms.Application.Exit();
         }
@@ -656,7 +656,7 @@ namespace ADModify.NET.GUI
 			}	
 		}
 
-		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		private void lnkAccountUPNSuffixRefresh_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			// Emptying the suffix list here is what makes the next selection change in
 			// cboAccountUPNSuffix query the directory again, because that handler skips the lookup
@@ -664,7 +664,7 @@ namespace ADModify.NET.GUI
 			cboAccountUPNSuffix.Items.Clear();
 		}
 
-		private void groupBox6_Enter(object sender, System.EventArgs e)
+		private void grpEnvironmentStartProgram_Enter(object sender, System.EventArgs e)
 		{
            
 		}

@@ -88,10 +88,10 @@ namespace ADModify.Tests
             {
                 var templates = new[]
                 {
-                    Tuple.Create("linkLabel2", "txtGeneralRDN", "%'sn'%, %'givenName'%"),
-                    Tuple.Create("linkLabel6", "txtGeneralRDN", "%'givenName'% %'sn'%"),
-                    Tuple.Create("linkLabel7", "txtGeneralDisplayName", "%'sn'%, %'givenName'%"),
-                    Tuple.Create("linkLabel8", "txtGeneralDisplayName", "%'givenName'% %'sn'%"),
+                    Tuple.Create("lnkGeneralRDNLastFirst", "txtGeneralRDN", "%'sn'%, %'givenName'%"),
+                    Tuple.Create("lnkGeneralRDNFirstLast", "txtGeneralRDN", "%'givenName'% %'sn'%"),
+                    Tuple.Create("lnkGeneralDisplayNameLastFirst", "txtGeneralDisplayName", "%'sn'%, %'givenName'%"),
+                    Tuple.Create("lnkGeneralDisplayNameFirstLast", "txtGeneralDisplayName", "%'givenName'% %'sn'%"),
                 };
                 foreach (var template in templates)
                 {
@@ -107,7 +107,7 @@ namespace ADModify.Tests
             OnPage(page =>
             {
                 page.Show();
-                var tabs = Find<TabControl>(page, "tabControl1");
+                var tabs = Find<TabControl>(page, "tabPropertyPages");
                 foreach (var field in DnFields)
                 {
                     Button button = Find<Button>(page, field.Value);
@@ -126,10 +126,10 @@ namespace ADModify.Tests
         {
             var lists = new[]
             {
-                Tuple.Create("cboAccountUPNSuffix", "linkLabel1", new[] { "example.com", "corp.example.com", "mail.example.com" }),
-                Tuple.Create("cboExGeneralhomeMTA", "linkLabel3", new[] { "CN=Microsoft MTA" + Services }),
-                Tuple.Create("cboExGeneralhomeMDB", "linkLabel4", new[] { "CN=Mailbox Store" + Services }),
-                Tuple.Create("cboExGeneralUseOAB", "linkLabel5", new[] { "CN=Default Offline Address Book" + Services }),
+                Tuple.Create("cboAccountUPNSuffix", "lnkAccountUPNSuffixRefresh", new[] { "example.com", "corp.example.com", "mail.example.com" }),
+                Tuple.Create("cboExGeneralhomeMTA", "lnkExGeneralhomeMTARefresh", new[] { "CN=Microsoft MTA" + Services }),
+                Tuple.Create("cboExGeneralhomeMDB", "lnkExGeneralhomeMDBRefresh", new[] { "CN=Mailbox Store" + Services }),
+                Tuple.Create("cboExGeneralUseOAB", "lnkExGeneralUseOABRefresh", new[] { "CN=Default Offline Address Book" + Services }),
             };
             OnPage(page =>
             {
@@ -157,7 +157,7 @@ namespace ADModify.Tests
             {
                 MainPropertyPage page = new MainPropertyPage();
                 page.Show();
-                Find<Button>(page, "button1").PerformClick();
+                Find<Button>(page, "btnExit").PerformClick();
                 Assert.True(page.IsDisposed);
 
                 Form other = new Form();

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.IO;
 using System.DirectoryServices;
-using Accounts = ADModify.Library.Security.Accounts;
-using ADErrors = ADModify.Library;
 namespace ADModify.NET.GUI {
 	public partial class MainPropertyPage : System.Windows.Forms.Form {
 		

@@ -153,7 +153,7 @@ namespace ADModify.Library {
                 arrayParts = MailboxRightsArrayInherited[intCountInherited].Split(',');
                 sTrustee = arrayParts[0];
                 for (j = 1; j <= arrayParts.GetUpperBound(0); j++) {
-                    sMask = sMask + arrayParts[j].ToString();
+                    sMask = sMask + arrayParts[j];
                 }
                 DumpWriter.WriteStartElement("Entry");
                 DumpWriter.WriteAttributeString("Trustee", sTrustee);
@@ -173,7 +173,7 @@ namespace ADModify.Library {
                 arrayPartsNonInherited = MailboxRightsArrayNonInherited[intCountNonInherited].Split(',');
                 sTrustee = arrayPartsNonInherited[0];
                 for (j = 1; j <= arrayPartsNonInherited.GetUpperBound(0); j++) {
-                    sMaskNonInherited = sMaskNonInherited + arrayPartsNonInherited[j].ToString();
+                    sMaskNonInherited = sMaskNonInherited + arrayPartsNonInherited[j];
                 }
                 DumpWriter.WriteStartElement("Entry");
                 DumpWriter.WriteAttributeString("Trustee", sTrustee);
@@ -202,12 +202,9 @@ namespace ADModify.Library {
         }
 
         public string ReturnResults() {
-            string output;
-
             // Returns the totals as "success,unchanged,failure", for example "5,2,1". Callers
             // depend on this field order.
-            output = successCount + "," + nonchangeCount + "," + failureCount;
-            return output;
+            return successCount + "," + nonchangeCount + "," + failureCount;
         }
 
         public void Dispose() {

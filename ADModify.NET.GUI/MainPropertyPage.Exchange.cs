@@ -180,25 +180,25 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Enumerating MTA List....";
 			Cursor.Current = Cursors.WaitCursor;
 			
-			DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
-			DirectoryEntry de = null;
-			DirectorySearcher ds = null;
+			DirectoryEntry entryRoot =  new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry entryConfig = null;
+			DirectorySearcher srch = null;
 			try {
 				// The search is rooted at the configuration naming context read from RootDSE, so
 				// it finds MTA objects anywhere in the forest configuration rather than only in a
 				// domain partition.
-				string distinguishedName = objRootDirSE.Properties["configurationNamingContext"].Value.ToString();
-				de = new DirectoryEntry("LDAP://" + distinguishedName);
-				ds = new DirectorySearcher("(objectClass=mTA)");
-				ds.SearchRoot = de;
+				string configurationNamingContext = entryRoot.Properties["configurationNamingContext"].Value.ToString();
+				entryConfig = new DirectoryEntry("LDAP://" + configurationNamingContext);
+				srch = new DirectorySearcher("(objectClass=mTA)");
+				srch.SearchRoot = entryConfig;
 				// Only distinguishedName is requested, which keeps each result small. The entry
 				// text comes from the result path, not from this property.
-				ds.PropertiesToLoad.Add("distinguishedName");
-				using (SearchResultCollection results = ds.FindAll())
+				srch.PropertiesToLoad.Add("distinguishedName");
+				using (SearchResultCollection results = srch.FindAll())
 				foreach (SearchResult res in results) 
 						{
 					
-					cboExGeneralhomeMTA.Items.Add(res.Path.ToString().Remove(0,7));
+					cboExGeneralhomeMTA.Items.Add(res.Path.Remove(0,7));
 				}
 			}
 				catch(Exception exc)
@@ -207,9 +207,9 @@ namespace ADModify.NET.GUI {
 			}
 			finally
 			{	
-				if (ds != null) ds.Dispose();
-				if (de != null) de.Dispose();
-				objRootDirSE.Dispose();
+				if (srch != null) srch.Dispose();
+				if (entryConfig != null) entryConfig.Dispose();
+				entryRoot.Dispose();
 				// This runs on success and on failure alike, so the wait cursor and the
 				// enumeration message never outlive the search.
 				Cursor.Current = Cursors.Arrow;
@@ -231,22 +231,22 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Enumerating MDB List....";
 			Cursor.Current = Cursors.WaitCursor;
 			
-			DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
-			DirectoryEntry de = null;
-			DirectorySearcher ds = null;
+			DirectoryEntry entryRoot =  new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry entryConfig = null;
+			DirectorySearcher srch = null;
 			try {
-				string distinguishedName = objRootDirSE.Properties["configurationNamingContext"].Value.ToString();
-				de = new DirectoryEntry("LDAP://" + distinguishedName);
+				string configurationNamingContext = entryRoot.Properties["configurationNamingContext"].Value.ToString();
+				entryConfig = new DirectoryEntry("LDAP://" + configurationNamingContext);
 				// Private mailbox databases are looked up under the configuration naming context,
 				// in the same way as the MTA list.
-				ds = new DirectorySearcher("(objectClass=msExchPrivateMDB)");
-				ds.SearchRoot = de;
-				ds.PropertiesToLoad.Add("distinguishedName");
-				using (SearchResultCollection results = ds.FindAll())
+				srch = new DirectorySearcher("(objectClass=msExchPrivateMDB)");
+				srch.SearchRoot = entryConfig;
+				srch.PropertiesToLoad.Add("distinguishedName");
+				using (SearchResultCollection results = srch.FindAll())
 				foreach (SearchResult res in results) 
 						{
 					
-					cboExGeneralhomeMDB.Items.Add(res.Path.ToString().Remove(0,7));
+					cboExGeneralhomeMDB.Items.Add(res.Path.Remove(0,7));
 				}
 			}
 				catch(Exception exc)
@@ -255,9 +255,9 @@ namespace ADModify.NET.GUI {
 			}
 			finally
 			{	
-				if (ds != null) ds.Dispose();
-				if (de != null) de.Dispose();
-				objRootDirSE.Dispose();
+				if (srch != null) srch.Dispose();
+				if (entryConfig != null) entryConfig.Dispose();
+				entryRoot.Dispose();
 				Cursor.Current = Cursors.Arrow;
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 			}
@@ -345,19 +345,19 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Enumerating OAB List....";
 			Cursor.Current = Cursors.WaitCursor;
 			
-			DirectoryEntry objRootDirSE =  new DirectoryEntry("LDAP://RootDSE");
-			DirectoryEntry de = null;
-			DirectorySearcher ds = null;
+			DirectoryEntry entryRoot =  new DirectoryEntry("LDAP://RootDSE");
+			DirectoryEntry entryConfig = null;
+			DirectorySearcher srch = null;
 			try {
-				string distinguishedName = objRootDirSE.Properties["configurationNamingContext"].Value.ToString();
-				de = new DirectoryEntry("LDAP://" + distinguishedName);
-				ds = new DirectorySearcher("(objectClass=msExchOAB)");
-				ds.SearchRoot = de;
-				ds.PropertiesToLoad.Add("distinguishedName");
-				using (SearchResultCollection results = ds.FindAll())
+				string configurationNamingContext = entryRoot.Properties["configurationNamingContext"].Value.ToString();
+				entryConfig = new DirectoryEntry("LDAP://" + configurationNamingContext);
+				srch = new DirectorySearcher("(objectClass=msExchOAB)");
+				srch.SearchRoot = entryConfig;
+				srch.PropertiesToLoad.Add("distinguishedName");
+				using (SearchResultCollection results = srch.FindAll())
 				foreach (SearchResult res in results) 
 						{
-					cboExGeneralUseOAB.Items.Add(res.Path.ToString().Remove(0,7));
+					cboExGeneralUseOAB.Items.Add(res.Path.Remove(0,7));
 				}
 			}
 				catch(Exception exc)
@@ -366,9 +366,9 @@ namespace ADModify.NET.GUI {
 			}
 			finally
 			{	
-				if (ds != null) ds.Dispose();
-				if (de != null) de.Dispose();
-				objRootDirSE.Dispose();
+				if (srch != null) srch.Dispose();
+				if (entryConfig != null) entryConfig.Dispose();
+				entryRoot.Dispose();
 				Cursor.Current = Cursors.Arrow;
 				statusBarPropertyPages.Panels[0].Text = PanelMessage;
 			}
@@ -425,18 +425,18 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;
 
-			DirectoryEntry objectdetail =  new DirectoryEntry("LDAP://" + txtExGeneralAltRecipient.Text );
+			DirectoryEntry entryAltRecipient =  new DirectoryEntry("LDAP://" + txtExGeneralAltRecipient.Text );
 			try {
 				// Creating a DirectoryEntry does not contact the directory; binding happens on
 				// first property access. It is the read on the next line that proves the path
 				// exists.
-				String DistinguishedName = objectdetail.Properties["distinguishedName"].Value.ToString();			
+				entryAltRecipient.Properties["distinguishedName"].Value.ToString();			
 				// This message is reached only when the bind and the property read both succeeded.
 				// Any failure goes to the catch block and shows the directory error text instead.
 				MessageBox.Show("The DN entered is valid.");
 			}
-			catch (Exception objectsearch) {
-				MessageBox.Show("The DN entered is not valid.  Please enter a valid DN before proceeding.\nThe error was:\n\n" + objectsearch.Message );
+			catch (Exception exc) {
+				MessageBox.Show("The DN entered is not valid.  Please enter a valid DN before proceeding.\nThe error was:\n\n" + exc.Message );
 			}
 
 			finally
@@ -444,7 +444,7 @@ namespace ADModify.NET.GUI {
 				// The status panel is left blank here, not set back to the page message.
 				statusBarPropertyPages.Panels[0].Text = "";
 				Cursor.Current = Cursors.Arrow;
-				objectdetail.Dispose();
+				entryAltRecipient.Dispose();
 			}
 		}
 		#endregion
@@ -463,27 +463,27 @@ namespace ADModify.NET.GUI {
 			statusBarPropertyPages.Panels[0].Text = "Validating DN...";
 			Cursor.Current = Cursors.WaitCursor;
 
-			DirectoryEntry objectdetail =  new DirectoryEntry("LDAP://" + txtExGeneralQueryBaseDN.Text );
+			DirectoryEntry entryQueryBase =  new DirectoryEntry("LDAP://" + txtExGeneralQueryBaseDN.Text );
 			try {
 				// Binding happens on the property read below, so an unknown or malformed DN throws
 				// there, not at construction.
-				String DistinguishedName = objectdetail.Properties["distinguishedName"].Value.ToString();			
+				entryQueryBase.Properties["distinguishedName"].Value.ToString();			
 				MessageBox.Show("The DN entered is valid.");
 			}
-			catch (Exception objectsearch) {
-				MessageBox.Show("The DN entered is not valid.  Please enter a valid DN before proceeding.\nThe error was:\n\n" + objectsearch.Message );
+			catch (Exception exc) {
+				MessageBox.Show("The DN entered is not valid.  Please enter a valid DN before proceeding.\nThe error was:\n\n" + exc.Message );
 			}
 
 			finally
 			{
 				statusBarPropertyPages.Panels[0].Text = "";
 				Cursor.Current = Cursors.Arrow;
-				objectdetail.Dispose();
+				entryQueryBase.Dispose();
 			}
 		}
 		#endregion
 
-		#region MBXRights Conrtrol Enable Disable
+		#region MBXRights Control Enable Disable
 		private void chkMBXRightsAdd_CheckedChanged(object sender, System.EventArgs e) {
 		
 			

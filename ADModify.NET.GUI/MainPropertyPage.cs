@@ -560,7 +560,7 @@ namespace ADModify.NET.GUI
 
 				// Reading a property forces the bind and lookup, so this line is where a missing
 				// object or bad DN throws. The value itself is not used.
-				string strDummy = entryManager.Properties["distinguishedName"].Value.ToString();
+				entryManager.Properties["distinguishedName"].Value.ToString();
 				MessageBox.Show("The DN entered is valid.");
 				
 			}
@@ -598,8 +598,8 @@ namespace ADModify.NET.GUI
 			DirectorySearcher srch = null;
 			try
 			{
-				string strTemp = entryRoot.Properties["configurationNamingContext"].Value.ToString();
-				string strDNPartitions="LDAP://CN=Partitions," + strTemp;
+				string configurationNamingContext = entryRoot.Properties["configurationNamingContext"].Value.ToString();
+				string strDNPartitions="LDAP://CN=Partitions," + configurationNamingContext;
 
 				entryPartition = new DirectoryEntry(strDNPartitions);
 				// Each naming context in the forest has a crossRef object under CN=Partitions.
@@ -620,9 +620,8 @@ namespace ADModify.NET.GUI
 					// partitions found by the search contribute no suffix. For example,
 					// systemFlags 3 gives 3 & 2 = 2 and is kept, while systemFlags 1 gives 1 & 2 =
 					// 0 and is skipped.
-					const int FLAG_CR_SYSTEM_DOMAIN_NC = 0x2;
-					int iSystemFlags2 = iSystemFlags & FLAG_CR_SYSTEM_DOMAIN_NC;
-					if (iSystemFlags2 == FLAG_CR_SYSTEM_DOMAIN_NC)
+					const int FLAG_CR_NTDS_DOMAIN = 0x2;
+					if ((iSystemFlags & FLAG_CR_NTDS_DOMAIN) == FLAG_CR_NTDS_DOMAIN)
 					{
 						cboAccountUPNSuffix.Items.Add(entryCrossRef.Properties["dnsRoot"].Value.ToString());
 					}
@@ -633,7 +632,7 @@ namespace ADModify.NET.GUI
 				// uPNSuffixes attribute. Extra suffixes are appended after the domain DNS names,
 				// so the combo box lists domain names first. When the attribute has no values, the
 				// loop adds nothing.
-				entryConfig = new DirectoryEntry("LDAP://CN=Partitions," + strTemp); 
+				entryConfig = new DirectoryEntry("LDAP://CN=Partitions," + configurationNamingContext); 
 				foreach (string strSuffix in entryConfig.Properties["uPNSuffixes"])
 				{
 					cboAccountUPNSuffix.Items.Add(strSuffix);
@@ -968,7 +967,7 @@ namespace ADModify.NET.GUI
 			{
 				// This is the same check as the manager DN: the bind happens on the property read
 				// below, and any exception is reported as an invalid DN.
-				string strDummy = entryGroup.Properties["distinguishedName"].Value.ToString();
+				entryGroup.Properties["distinguishedName"].Value.ToString();
 				MessageBox.Show("The DN entered is valid.");
 			}
 			catch (System.Exception exc)
@@ -996,7 +995,7 @@ namespace ADModify.NET.GUI
 			{
 				// This uses the same validation as the add-group DN, but it reads the text box for
 				// groups to remove.
-				string strDummy = entryGroup.Properties["distinguishedName"].Value.ToString();
+				entryGroup.Properties["distinguishedName"].Value.ToString();
 				MessageBox.Show("The DN entered is valid.");
 			}
 			catch (System.Exception exc)

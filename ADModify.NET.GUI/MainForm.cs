@@ -38,9 +38,12 @@ namespace ADModify.NET.GUI
             this.Controls.Add(this.btnModify);
             this.Text = "ADModify.NET";
 
-            DirectoryEntry entryRoot = new DirectoryEntry("LDAP://RootDSE");
-            string strDomain = entryRoot.Properties["defaultNamingContext"].Value.ToString();
-            ADNode nodeDomain = new ADNode(new DirectoryEntry("LDAP://" + strDomain));
+            ADNode nodeDomain;
+            using (DirectoryEntry entryRoot = new DirectoryEntry("LDAP://RootDSE"))
+            using (DirectoryEntry entryDomain = new DirectoryEntry("LDAP://" + entryRoot.Properties["defaultNamingContext"].Value.ToString()))
+            {
+                nodeDomain = new ADNode(entryDomain);
+            }
             // An empty child lets the node show that it can be expanded; expanding loads the real ones.
             nodeDomain.Nodes.Add(new TreeNode());
             this.treeDirectory.Nodes.Add(nodeDomain);
@@ -52,16 +55,20 @@ namespace ADModify.NET.GUI
             ADNode node = (ADNode) e.Node;
             Cursor.Current = Cursors.WaitCursor;
             node.Nodes.Clear();
-            DirectorySearcher srch = new DirectorySearcher("(objectClass=*)");
-            srch.SearchRoot = new DirectoryEntry(node.Path);
-            srch.SearchScope = SearchScope.OneLevel;
-            srch.SizeLimit = node.Limit;
-            using (SearchResultCollection results = srch.FindAll())
-            foreach (SearchResult res in results)
+            using (DirectoryEntry entryParent = new DirectoryEntry(node.Path))
+            using (DirectorySearcher srch = new DirectorySearcher("(objectClass=*)"))
             {
-                ADNode child = new ADNode(new DirectoryEntry(res.Path), node.Limit);
-                child.Nodes.Add(new TreeNode());
-                node.Nodes.Add(child);
+                srch.SearchRoot = entryParent;
+                srch.SearchScope = SearchScope.OneLevel;
+                srch.SizeLimit = node.Limit;
+                using (SearchResultCollection results = srch.FindAll())
+                foreach (SearchResult res in results)
+                using (DirectoryEntry entryChild = new DirectoryEntry(res.Path))
+                {
+                    ADNode child = new ADNode(entryChild, node.Limit);
+                    child.Nodes.Add(new TreeNode());
+                    node.Nodes.Add(child);
+                }
             }
             Cursor.Current = Cursors.Arrow;
         }

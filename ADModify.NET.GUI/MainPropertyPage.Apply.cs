@@ -54,18 +54,21 @@ namespace ADModify.NET.GUI
                 logWriter.WriteStartElement("ADModify");
                 ModifyAttributes admod = new ModifyAttributes();
                 // Users only: contacts lack the user class, and computers, which carry it, are left out.
-                DirectorySearcher srch = new DirectorySearcher("(&(objectClass=user)(!(objectClass=computer)))");
-                srch.SearchRoot = new DirectoryEntry(targetPath);
-                using (SearchResultCollection results = srch.FindAll())
-                foreach (SearchResult res in results)
+                using (DirectoryEntry entryTarget = new DirectoryEntry(targetPath))
+                using (DirectorySearcher srch = new DirectorySearcher("(&(objectClass=user)(!(objectClass=computer)))"))
                 {
-                    if (chkAddressCountry.Checked)
+                    srch.SearchRoot = entryTarget;
+                    using (SearchResultCollection results = srch.FindAll())
+                    foreach (SearchResult res in results)
                     {
-                        SetCountry(res.Path, cboAddressCountry.Text, admod, logWriter);
-                    }
-                    if (chkCustomModify.Checked)
-                    {
-                        admod.SetCustomAttribute(logWriter, res.Path, txtCustomAttributeName.Text, txtCustomAttributeValue.Text, chkCustomAppend.Checked, chkCustomRemove.Checked);
+                        if (chkAddressCountry.Checked)
+                        {
+                            SetCountry(res.Path, cboAddressCountry.Text, admod, logWriter);
+                        }
+                        if (chkCustomModify.Checked)
+                        {
+                            admod.SetCustomAttribute(logWriter, res.Path, txtCustomAttributeName.Text, txtCustomAttributeValue.Text, chkCustomAppend.Checked, chkCustomRemove.Checked);
+                        }
                     }
                 }
                 logWriter.WriteEndElement();
